@@ -1,0 +1,95 @@
+using System;
+using System.Collections.Generic;
+using System.Linq;
+using System.Net;
+
+namespace IsamModels
+{
+    /// <summary>
+    /// Fixed endpoint for the ZONEA session alias.
+    /// </summary>
+    class ConnectUrl_ZONEA : IConnectionConfig
+    {
+        public SessionAlias Alias => SessionAlias.ZONEA;
+
+        public IPAddress IP => IPAddress.Parse("203.0.113.10");
+
+        public IPEndPoint ServerAddress => new IPEndPoint(IP, 2010);
+    }
+    /// <summary>
+    /// Fixed endpoint for the ZONEB session alias.
+    /// </summary>
+    class ConnectUrl_ZONEB : IConnectionConfig
+    {
+        public SessionAlias Alias => SessionAlias.ZONEB;
+
+        public IPAddress IP => IPAddress.Parse("203.0.113.11");
+
+        public IPEndPoint ServerAddress => new IPEndPoint(IP, 2020);
+    }
+
+    public class Iserver
+    {
+        public static SessionAlias ActiveSession;
+
+        static Dictionary<SessionAlias, IConnectionConfig> AllIConnectionConfig;
+
+        /// <summary>
+        /// On the first call, builds the alias map from every class in the assembly implementing
+        /// IConnectionConfig. Two classes with the same alias raise an error.
+        /// </summary>
+        static IConnectionConfig GetConnectionConfig(SessionAlias Alias)
+        {
+            if (AllIConnectionConfig == null)
+            {
+                AllIConnectionConfig = new Dictionary<SessionAlias, IConnectionConfig>();
+
+                var ass = System.Reflection.Assembly.Load("IsamModels");
+
+                foreach (var search in ass.GetTypes().Where(x => typeof(IConnectionConfig).IsAssignableFrom(x)))
+                {
+                    try
+                    {
+                        // Skips interfaces; the interface itself also passes the assignability
+                        // check.
+                        if (!search.IsClass)
+                            continue;
+
+                        var t = (IConnectionConfig)Activator.CreateInstance(search);
+
+                        if (AllIConnectionConfig.ContainsKey(t.Alias))
+                            throw new Exception("一個 SessionAlias 對應一個 ConnectionConfig");
+
+                        AllIConnectionConfig.Add(t.Alias, t);
+                    }
+                    catch (Exception ex)
+                    {
+                        throw new Exception(search.Name + " " + ex.Message);
+                    }
+                }
+            }
+
+            // An alias with no config throws KeyNotFoundException.
+            var Confg = AllIConnectionConfig[Alias];
+            return Confg;
+        }
+
+        /// <summary>
+        /// Every call opens a new socket; pooling happens in the callers.
+        /// </summary>
+        internal static IserverClient GetConnection(SessionAlias Alias)
+        {
+            var config = GetConnectionConfig(Alias);
+
+            return new IserverClient(config.ServerAddress);
+        }
+
+        /// <summary>
+        /// Only records the active session; no connection is opened here.
+        /// </summary>
+        public static void SetConnection(SessionAlias Alias)
+        {
+            ActiveSession = Alias;
+        }
+    }
+}
