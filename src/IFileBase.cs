@@ -4,6 +4,29 @@ using System.Linq;
 
 namespace IsamModels
 {
+    /// <summary>
+    /// The read positions that Fetch sends to the server.
+    /// </summary>
+    public enum ISQLCommand
+    {
+        FIRST,
+        NEXT,
+        PREV,
+        LAST,
+        CURR,
+        GREAT,
+        EQUAL,
+        GTEQ
+    }
+
+    /// <summary>
+    /// The direction Search reads in after its first row.
+    /// </summary>
+    enum OrderType
+    {
+        ASC
+    }
+
     public abstract class IFileBaseAbstract
     {
         private string _Owner;

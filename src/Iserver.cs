@@ -5,25 +5,44 @@ using System.Net;
 
 namespace IsamModels
 {
+    public enum SessionAlias
+    {
+        ZONEA,
+        ZONEB
+    }
+
     /// <summary>
-    /// Fixed endpoint for the ZONEA session alias.
+    /// The endpoint of one session alias; Iserver finds every class implementing this by
+    /// reflection.
+    /// </summary>
+    interface IConnectionConfig
+    {
+        SessionAlias Alias { get; }
+
+        IPEndPoint ServerAddress { get; }
+    }
+
+    /// <summary>
+    /// Fixed endpoint for the ZONEA session alias; the ISAM_ZONEA_IP environment variable replaces
+    /// the IP when set.
     /// </summary>
     class ConnectUrl_ZONEA : IConnectionConfig
     {
         public SessionAlias Alias => SessionAlias.ZONEA;
 
-        public IPAddress IP => IPAddress.Parse("203.0.113.10");
+        public IPAddress IP => IPAddress.Parse(Environment.GetEnvironmentVariable("ISAM_ZONEA_IP") ?? "203.0.113.10");
 
         public IPEndPoint ServerAddress => new IPEndPoint(IP, 2010);
     }
     /// <summary>
-    /// Fixed endpoint for the ZONEB session alias.
+    /// Fixed endpoint for the ZONEB session alias; the ISAM_ZONEB_IP environment variable replaces
+    /// the IP when set.
     /// </summary>
     class ConnectUrl_ZONEB : IConnectionConfig
     {
         public SessionAlias Alias => SessionAlias.ZONEB;
 
-        public IPAddress IP => IPAddress.Parse("203.0.113.11");
+        public IPAddress IP => IPAddress.Parse(Environment.GetEnvironmentVariable("ISAM_ZONEB_IP") ?? "203.0.113.11");
 
         public IPEndPoint ServerAddress => new IPEndPoint(IP, 2020);
     }

@@ -2,6 +2,17 @@ using System;
 
 namespace IsamModels
 {
+    /// <summary>
+    /// The storage types that RecordInfoTag.Type holds as plain numbers.
+    /// </summary>
+    enum DataType
+    {
+        Char = 1,
+        Binary = 2,
+        PackedDecimal = 4,
+        Decimal = 5
+    }
+
     [AttributeUsage(AttributeTargets.Property, AllowMultiple = false, Inherited = false)]
     class RecordInfoTag : Attribute
     {

@@ -1,5 +1,4 @@
 using System;
-using HIS_DB_Lib;
 
 namespace IsamModels.IsamBasics
 {

@@ -1,3 +1,5 @@
+using System;
+
 namespace IsamModels.IsamBasics
 {
     public partial class IVIEW2_Record : RecordBase

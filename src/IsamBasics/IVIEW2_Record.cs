@@ -799,5 +799,156 @@ namespace IsamModels.IsamBasics
             get { return GetInt("PRICE_SEQ03", ref _PRICE_SEQ[2], ref Flags[(int)Rel.PRICE_SEQ03]); }
             set { _PRICE_SEQ[2] = value; Flags[(int)Rel.PRICE_SEQ03] = true; }
         }
+
+        /// <summary>
+        /// The flag index of each field in this part: its No minus 1.
+        /// </summary>
+        enum Rel
+        {
+            CHART_NO = 0,
+            VIEW_DATE = 1,
+            DUPLICATE = 2,
+            ZONE = 3,
+            PTR = 4,
+            COUNT = 5,
+            CODE01 = 6,
+            ACNT_NO01 = 7,
+            PRICE_TYPE01 = 8,
+            QTY01 = 9,
+            USE01 = 10,
+            DAY01 = 11,
+            TQTY01 = 12,
+            METHOD01 = 13,
+            BEGIN_TIME01 = 14,
+            END_TIME01 = 15,
+            POSITION01 = 16,
+            AUTO_FLAG01 = 17,
+            SPECIMEN01 = 18,
+            ADD_RATE01 = 19,
+            EMG01 = 20,
+            SELF01 = 21,
+            AMT01 = 22,
+            AMT_M01 = 23,
+            CLERK01 = 24,
+            CASHIER01 = 25,
+            STOCK01 = 26,
+            ORDER_DR01 = 27,
+            DO_DR01 = 28,
+            CHARGE_FLAG01 = 29,
+            KEYIN_DATE01 = 30,
+            KEYIN_TIME01 = 31,
+            KEYIN_SOURCE01 = 32,
+            REMARK01 = 33,
+            CTRL_FLAG01 = 34,
+            PRICE_SEQ01 = 35,
+            SEND_FLAG01 = 36,
+            DELETE_FLAG01 = 37,
+            PRINT_BAG01 = 38,
+            PRINT_MED01 = 39,
+            CODE02 = 40,
+            ACNT_NO02 = 41,
+            PRICE_TYPE02 = 42,
+            QTY02 = 43,
+            USE02 = 44,
+            DAY02 = 45,
+            TQTY02 = 46,
+            METHOD02 = 47,
+            BEGIN_TIME02 = 48,
+            END_TIME02 = 49,
+            POSITION02 = 50,
+            AUTO_FLAG02 = 51,
+            SPECIMEN02 = 52,
+            ADD_RATE02 = 53,
+            EMG02 = 54,
+            SELF02 = 55,
+            AMT02 = 56,
+            AMT_M02 = 57,
+            CLERK02 = 58,
+            CASHIER02 = 59,
+            STOCK02 = 60,
+            ORDER_DR02 = 61,
+            DO_DR02 = 62,
+            CHARGE_FLAG02 = 63,
+            KEYIN_DATE02 = 64,
+            KEYIN_TIME02 = 65,
+            KEYIN_SOURCE02 = 66,
+            REMARK02 = 67,
+            CTRL_FLAG02 = 68,
+            PRICE_SEQ02 = 69,
+            SEND_FLAG02 = 70,
+            DELETE_FLAG02 = 71,
+            PRINT_BAG02 = 72,
+            PRINT_MED02 = 73,
+            CODE03 = 74,
+            ACNT_NO03 = 75,
+            PRICE_TYPE03 = 76,
+            QTY03 = 77,
+            USE03 = 78,
+            DAY03 = 79,
+            TQTY03 = 80,
+            METHOD03 = 81,
+            BEGIN_TIME03 = 82,
+            END_TIME03 = 83,
+            POSITION03 = 84,
+            AUTO_FLAG03 = 85,
+            SPECIMEN03 = 86,
+            ADD_RATE03 = 87,
+            EMG03 = 88,
+            SELF03 = 89,
+            AMT03 = 90,
+            AMT_M03 = 91,
+            CLERK03 = 92,
+            CASHIER03 = 93,
+            STOCK03 = 94,
+            ORDER_DR03 = 95,
+            DO_DR03 = 96,
+            CHARGE_FLAG03 = 97,
+            KEYIN_DATE03 = 98,
+            KEYIN_TIME03 = 99,
+            KEYIN_SOURCE03 = 100,
+            REMARK03 = 101,
+            CTRL_FLAG03 = 102,
+            PRICE_SEQ03 = 103
+        }
+
+        // Backing arrays of the order-line fields, one element per line, lines 01 to 15.
+        private string[] _CODE = new string[15];
+        private int[] _ACNT_NO = new int[15];
+        private int[] _PRICE_TYPE = new int[15];
+        private double[] _QTY = new double[15];
+        private int[] _USE = new int[15];
+        private int[] _DAY = new int[15];
+        private double[] _TQTY = new double[15];
+        private int[] _METHOD = new int[15];
+        private int[] _BEGIN_TIME = new int[15];
+        private int[] _END_TIME = new int[15];
+        private string[] _POSITION = new string[15];
+        private string[] _AUTO_FLAG = new string[15];
+        private string[] _SPECIMEN = new string[15];
+        private int[] _ADD_RATE = new int[15];
+        private string[] _EMG = new string[15];
+        private string[] _SELF = new string[15];
+        private double[] _AMT = new double[15];
+        private int[] _AMT_M = new int[15];
+        private string[] _CLERK = new string[15];
+        private string[] _CASHIER = new string[15];
+        private string[] _STOCK = new string[15];
+        private string[] _ORDER_DR = new string[15];
+        private string[] _DO_DR = new string[15];
+        private string[] _CHARGE_FLAG = new string[15];
+        private int[] _KEYIN_DATE = new int[15];
+        private int[] _KEYIN_TIME = new int[15];
+        private string[] _KEYIN_SOURCE = new string[15];
+        private string[] _REMARK = new string[15];
+        private string[] _CTRL_FLAG = new string[15];
+        private int[] _PRICE_SEQ = new int[15];
+        private string[] _SEND_FLAG = new string[15];
+        private string[] _DELETE_FLAG = new string[15];
+        private string[] _PRINT_BAG = new string[15];
+        private string[] _PRINT_MED = new string[15];
+
+        // 539 flags: Flags[No - 1] for each of the 516 fields, then Flags[516] for the CODE array
+        // and Flags[517] to Flags[538] for the ACNT_NO to DO_DR arrays.
+        public IVIEW2_Record() { Flags = new bool[539]; }
     }
 }
