@@ -47,5 +47,16 @@ namespace IsamModels.Tests
             Assert.Equal("C15", view2.CODE[14]);
             Assert.Equal(-1234.56, view2.AMT15);
         }
+
+        [Fact]
+        public void IVIEW2_ArrayViewsLeaveTheFollowingFieldsUnread()
+        {
+            var view = WriteAndRead(new IVIEW2(), new IVIEW2_Struct { CHART_NO = 8001, ACNT_NO01 = 12, PRICE_TYPE01 = 7, DO_DR01 = "DR01", CHARGE_FLAG01 = "Y" });
+
+            Assert.Equal(12, view.ACNT_NO[0]);
+            Assert.Equal("DR01", view.DO_DR[0]);
+            Assert.Equal(7, view.PRICE_TYPE01);
+            Assert.Equal("Y", view.CHARGE_FLAG01);
+        }
     }
 }
