@@ -148,7 +148,7 @@ namespace IsamServer
                 {
                     Table table = handles[int.Parse(m.Groups[1].Value)].Table;
                     byte[][] values = table.FormatRow(ParseValues(m.Groups[3].Value));
-                    Row row = m.Groups[2].Success ? table.Rows.FirstOrDefault(r => r.Id == long.Parse(m.Groups[2].Value)) : table.FindByKey(values);
+                    Row row = m.Groups[2].Success ? table.FindById(m.Groups[2].Value) : table.FindByKey(values);
                     if (row == null)
                         return State("100");
                     row.Values = values;
@@ -157,7 +157,7 @@ namespace IsamServer
                 if ((m = Delete.Match(command)).Success)
                 {
                     Table table = handles[int.Parse(m.Groups[1].Value)].Table;
-                    Row row = m.Groups[2].Success ? table.Rows.FirstOrDefault(r => r.Id == long.Parse(m.Groups[2].Value)) : table.FindByKey(table.FormatRow(ParseValues(m.Groups[3].Value)));
+                    Row row = m.Groups[2].Success ? table.FindById(m.Groups[2].Value) : table.FindByKey(table.FormatRow(ParseValues(m.Groups[3].Value)));
                     return State(row != null && table.Rows.Remove(row) ? "000" : "100");
                 }
                 return State("102");

@@ -67,8 +67,7 @@ namespace IsamServer
         /// </summary>
         public int CompareRows(int key, Row x, Row y)
         {
-            int[] columns = Layout.Indexes[key];
-            int c = CompareKey(key, x, columns.Select(No => y.Values[Layout.IndexOf(No)]).ToArray());
+            int c = CompareKey(key, x, KeyOf(key, y.Values));
             return c != 0 ? c : x.Id.CompareTo(y.Id);
         }
 
@@ -80,10 +79,25 @@ namespace IsamServer
         }
 
         /// <summary>
+        /// One index's columns taken from a whole row's values, in the index's order.
+        /// </summary>
+        byte[][] KeyOf(int key, byte[][] values)
+            => Layout.Indexes[key].Select(No => values[Layout.IndexOf(No)]).ToArray();
+
+        /// <summary>
         /// The row whose index-1 values equal those of the given values, or null.
         /// </summary>
         public Row FindByKey(byte[][] values)
-            => Rows.FirstOrDefault(r => CompareKey(1, r, Layout.Indexes[1].Select(No => values[Layout.IndexOf(No)]).ToArray()) == 0);
+        {
+            byte[][] key = KeyOf(1, values);
+            return Rows.FirstOrDefault(r => CompareKey(1, r, key) == 0);
+        }
+
+        public Row FindById(string id)
+        {
+            long rowId = long.Parse(id);
+            return Rows.FirstOrDefault(r => r.Id == rowId);
+        }
     }
 
     /// <summary>
