@@ -35,8 +35,8 @@ namespace IsamServer
         /// <summary>
         /// Type 1 is Big5 text, left-aligned, space-padded and cut to Length bytes; any other type
         /// is a sign, the integral digits zero-padded, then a point and the fraction digits when
-        /// Fraction is above 0. A value that is not a number, or has more integral digits than the
-        /// column holds, throws FormatException.
+        /// Fraction is above 0; an empty value is zero. A value that is not a number, or has more
+        /// integral digits than the column holds, throws FormatException.
         /// </summary>
         public byte[] Format(string value)
         {
@@ -48,7 +48,7 @@ namespace IsamServer
                 Array.Copy(bytes, text, Math.Min(bytes.Length, Length));
                 return text;
             }
-            decimal number = decimal.Parse(value, NumberStyles.Float, CultureInfo.InvariantCulture);
+            decimal number = value == "" ? 0 : decimal.Parse(value, NumberStyles.Float, CultureInfo.InvariantCulture);
             number = Math.Round(number, Fraction, MidpointRounding.AwayFromZero);
             string[] parts = Math.Abs(number).ToString("F" + Fraction, CultureInfo.InvariantCulture).Split('.');
             if (parts[0].Length > Integral)

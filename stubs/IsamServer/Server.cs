@@ -169,12 +169,12 @@ namespace IsamServer
             }
         }
 
+        static byte[] State(string state) => Encoding.ASCII.GetBytes(state);
+
         /// <summary>
         /// Finds the row a read asks for in the handle's current index order, makes it current and
         /// gives "000", the row id as 11 digits and the listed columns; column 0 adds nothing.
         /// </summary>
-        static byte[] State(string state) => Encoding.ASCII.GetBytes(state);
-
         static byte[] ReadRow(Handle handle, string columnList, string position, string keyValues)
         {
             Table table = handle.Table;

@@ -58,7 +58,7 @@ namespace IsamModels.Tests
             var chart = new ICHART();
             foreach (var (no, name) in new[] { (301, "K3C"), (302, "K3A"), (303, "K3B") })
             {
-                chart.Fields = new ICHART_Struct { CHART_NO = no, PT_NAME = name, TEL = "0", TEL_O = "0" };
+                chart.Fields = new ICHART_Struct { CHART_NO = no, PT_NAME = name };
                 chart.Insert();
                 Assert.True(chart.Success, chart.ErrorMsg);
             }

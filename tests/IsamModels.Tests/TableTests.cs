@@ -19,7 +19,7 @@ namespace IsamModels.Tests
         [Fact]
         public void EachTable_WritesARowAndReadsItBack()
         {
-            var chart = WriteAndRead(new ICHART(), new ICHART_Struct { CHART_NO = 401, PT_NAME = "陳大文", TEL = "0912345678", TEL_O = "0", INFECT_DIS1 = "A1", INFECT_DIS2 = "B2" });
+            var chart = WriteAndRead(new ICHART(), new ICHART_Struct { CHART_NO = 401, PT_NAME = "陳大文", TEL = "0912345678", INFECT_DIS1 = "A1", INFECT_DIS2 = "B2" });
             Assert.Equal("陳大文", chart.PT_NAME);
             Assert.Equal("000000912345678", chart.TEL);
             Assert.Equal(new[] { "A1", "B2" }, chart.INFECT_DIS);
