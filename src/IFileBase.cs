@@ -135,8 +135,8 @@ namespace IsamModels
         }
 
         /// <summary>
-        /// On failure KeyNoChanged stays true so the key is resent next time, and only ErrorMsg
-        /// records the problem; callers' Success is not cleared here.
+        /// On failure KeyNoChanged stays true so the key is resent next time; Success is cleared and
+        /// ErrorMsg records the problem, so the callers skip the read.
         /// </summary>
         protected internal void AdjustKey()
         {
@@ -149,6 +149,7 @@ namespace IsamModels
             }
             catch (Exception se)
             {
+                Success = false;
                 ErrorMsg = se.Message;
             }
         }

@@ -18,8 +18,8 @@ namespace IsamModels
         }
 
         /// <summary>
-        /// Runs once per Record type. Attributes are read from Record's base class, so each record
-        /// class must derive directly from a class that carries the table tags.
+        /// Runs once per Record type. Attributes are read from the nearest class, Record itself or
+        /// one of its base classes, that carries the table tags.
         /// </summary>
         static IFileInfoProvide()
         {
@@ -27,7 +27,9 @@ namespace IsamModels
             {
                 Instance = new IFileInfoProvide<Record>();
                 Type RecordType = typeof(Record);
-                Type TableType = RecordType.BaseType;
+                Type TableType = RecordType;
+                while (TableType.GetCustomAttribute<IFileInfoTag>() == null && TableType.BaseType != null)
+                    TableType = TableType.BaseType;
                 Instance.FileInfoTag = TableType.GetCustomAttribute<IFileInfoTag>();
                 // Two index tags with the same Ordinal make ToDictionary throw, and that breaks
                 // the type initializer.

@@ -61,7 +61,8 @@ namespace IsamModels
         {
             if (AllIConnectionConfig == null)
             {
-                AllIConnectionConfig = new Dictionary<SessionAlias, IConnectionConfig>();
+                // Built aside and published whole, so no caller sees a partial or failed map.
+                var Configs = new Dictionary<SessionAlias, IConnectionConfig>();
 
                 var ass = System.Reflection.Assembly.Load("IsamModels");
 
@@ -76,16 +77,17 @@ namespace IsamModels
 
                         var t = (IConnectionConfig)Activator.CreateInstance(search);
 
-                        if (AllIConnectionConfig.ContainsKey(t.Alias))
+                        if (Configs.ContainsKey(t.Alias))
                             throw new Exception("一個 SessionAlias 對應一個 ConnectionConfig");
 
-                        AllIConnectionConfig.Add(t.Alias, t);
+                        Configs.Add(t.Alias, t);
                     }
                     catch (Exception ex)
                     {
                         throw new Exception(search.Name + " " + ex.Message);
                     }
                 }
+                AllIConnectionConfig = Configs;
             }
 
             // An alias with no config throws KeyNotFoundException.

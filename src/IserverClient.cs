@@ -35,6 +35,7 @@ namespace IsamModels
             }
             catch (Exception ex)
             {
+                ClientSocket?.Dispose();
                 throw new Exception(string.Format("CreateClient Error : {0} {1}", aIPEndPoint.Address, ex.Message));
             }
         }
@@ -85,8 +86,9 @@ namespace IsamModels
 
             Task.WaitAll(new[] { sendTask, receiveTask }, Timeout);
 
-            // The total length is read from the first four bytes of the first chunk; an unparsable
-            // prefix gives 0, so the loop stops after one chunk.
+            // The total length is read from the first four bytes of the first chunk, once it has
+            // come in; an unparsable prefix gives 0, so the loop stops after one chunk.
+            receiveTask.Wait();
             int ReceiveTotalLen = GetResultLen(ReceiveData);
 
             byte[] ReceiveBytes = new byte[0];
@@ -96,6 +98,9 @@ namespace IsamModels
                 // The first pass reuses the receive started before the wait; later passes use the
                 // receive posted at the loop end.
                 int ReceiveCount = receiveTask.Result;
+                // Zero bytes means the server closed the connection before the whole reply came.
+                if (ReceiveCount == 0)
+                    throw new Exception(string.Format("Receive Error : {0}", ClientSocket.RemoteEndPoint));
 
                 byte[] Remix = new byte[ReceiveBytes.Length + ReceiveCount];
                 Array.Copy(ReceiveBytes, Remix, ReceiveBytes.Length);
@@ -143,9 +148,15 @@ namespace IsamModels
         /// </summary>
         public void Shutdown()
         {
-            ClientSocket.Shutdown(SocketShutdown.Both);
-            ClientSocket.Close();
-            ClientSocket.Dispose();
+            try
+            {
+                ClientSocket.Shutdown(SocketShutdown.Both);
+            }
+            finally
+            {
+                ClientSocket.Close();
+                ClientSocket.Dispose();
+            }
         }
 
         /// <summary>

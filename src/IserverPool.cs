@@ -231,8 +231,11 @@ namespace IsamModels
         /// </summary>
         public void Unregister(IFileBaseAbstract FileObj)
         {
-            Unregister(FileObj.FileSeq);
-            FileObj.FileSeq = 0;
+            lock (Sync)
+            {
+                Unregister(FileObj.FileSeq);
+                FileObj.FileSeq = 0;
+            }
         }
 
         /// <summary>
@@ -306,6 +309,10 @@ namespace IsamModels
         {
             string ErrMsg = string.Empty;
 
+            // A file already open on a pool keeps its handle.
+            if (Rec.FilePool != null)
+                return ErrMsg;
+
             foreach (var filePool in BigFilePool)
             {
                 if (filePool.IsFull)
@@ -353,8 +360,11 @@ namespace IsamModels
         private FilePoolDataRec GetFilePoolDataRec(IFileBaseAbstract FileObj)
         {
             FilePoolDataRec PoolData;
-            if (SeqDict.TryGetValue(FileObj.FileSeq, out PoolData))
-                return PoolData;
+            lock (Sync)
+            {
+                if (SeqDict.TryGetValue(FileObj.FileSeq, out PoolData))
+                    return PoolData;
+            }
             throw new Exception("GetFilePoolDataRec Fail");
         }
 

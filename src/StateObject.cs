@@ -28,8 +28,9 @@ namespace IsamModels
         {
             get
             {
-                // Counts all bytes held, header included: "0012" completes at 12 bytes.
-                return ContentLen <= content.Length;
+                // Counts all bytes held, header included: "0012" completes at 12 bytes; fewer than
+                // the four length digits is never complete.
+                return content.Length >= 4 && ContentLen <= content.Length;
             }
         }
 

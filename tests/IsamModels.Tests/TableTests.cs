@@ -1,3 +1,4 @@
+using IsamModels.IsamBasics;
 using IsamModels.IsamCommand;
 using Xunit;
 
@@ -23,6 +24,9 @@ namespace IsamModels.Tests
             Assert.Equal("陳大文", chart.PT_NAME);
             Assert.Equal("000000912345678", chart.TEL);
             Assert.Equal(new[] { "A1", "B2" }, chart.INFECT_DIS);
+
+            var record = WriteAndRead(new ICHART_Parent<ICHART_Record>(), new ICHART_Record { CHART_NO = 402, PT_NAME = "林小華" });
+            Assert.Equal("林小華", record.PT_NAME);
 
             var patient = new IPATINP_Struct { CHART_NO = 401, DUPLICATE_NO = "1", REMARK1 = "R1", REMARK2 = "R2", PRE_ADMIT_DAYS = -3 };
             patient.REMARK[2] = "R3";
