@@ -33,14 +33,14 @@ namespace IsamModels.Tests
             => Encoding.ASCII.GetBytes(length.ToString("D4") + ":000").Concat(Enumerable.Repeat((byte)'x', length - 8)).ToArray();
 
         [Fact]
-        public void SendCommand_ReadsALateLongReplyWholeAndFailsWhenThePeerCloses()
+        public async Task SendCommand_ReadsALateLongReplyWholeAndFailsWhenThePeerCloses()
         {
             var late = new IserverClient(Peer(socket => { Thread.Sleep(5500); socket.Send(Reply(300)); }));
             Assert.Equal(295, late.SendCommand("READ 0 FROM 1 FIRST").Length);
 
             var cut = new IserverClient(Peer(socket => socket.Send(Reply(300).Take(100).ToArray())));
             var send = Task.Run(() => cut.SendCommand("READ 0 FROM 1 FIRST"));
-            Assert.True(Task.WaitAny(new Task[] { send }, 10000) == 0, "SendCommand hangs after the peer closed");
+            Assert.True(send == await Task.WhenAny(send, Task.Delay(10000)), "SendCommand hangs after the peer closed");
             Assert.True(send.IsFaulted);
         }
 
