@@ -232,13 +232,11 @@ namespace IsamModels
             }
             int index = 0;
             RecAccessor ra;
-            RecordInfoTag tag;
             foreach (var item in coll)
             {
                 ra = new();
-                tag = item.Value;
                 ra.Index = index;
-                ra.Length = tag.Length;
+                ra.Length = item.Value.Length;
                 dict.Add(item.Key, ra);
                 index += ra.Length;
             }
@@ -340,13 +338,12 @@ namespace IsamModels
             }
             // Fields is replaced only after a successful read; any error leaves the previous row
             // in place.
-            Record FileRec = new()
+            Fields = new()
             {
                 RowID = rr.RowID,
                 DataByte = rr.DataByte,
                 AccessorDict = GenAccessorDict()
             };
-            Fields = FileRec;
         }
 
         /// <summary>

@@ -26,8 +26,7 @@ namespace IsamModels
             lock (Sync)
             {
                 Instance = new IFileInfoProvide<Record>();
-                Type RecordType = typeof(Record);
-                Type TableType = RecordType;
+                Type TableType = typeof(Record);
                 while (TableType.GetCustomAttribute<IFileInfoTag>() == null && TableType.BaseType != null)
                     TableType = TableType.BaseType;
                 Instance.FileInfoTag = TableType.GetCustomAttribute<IFileInfoTag>();

@@ -91,8 +91,7 @@ namespace IsamModels
             }
 
             // An alias with no config throws KeyNotFoundException.
-            var Confg = AllIConnectionConfig[Alias];
-            return Confg;
+            return AllIConnectionConfig[Alias];
         }
 
         /// <summary>

@@ -204,8 +204,7 @@ namespace IsamModels
 
             var Seq = GetNewSeq();
 
-            var Ref_FileObj = new WeakReference<IFileBaseAbstract>(FileObj);
-            PoolData = new FilePoolDataRec { File = Ref_FileObj };
+            PoolData = new FilePoolDataRec { File = new WeakReference<IFileBaseAbstract>(FileObj) };
 
             FileObj.FileSeq = Seq;
 

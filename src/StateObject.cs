@@ -54,7 +54,7 @@ namespace IsamModels
             {
                 // Fewer than five bytes held throws here.
                 byte[] tmp = new byte[content.Length - 5];
-                Array.Copy(content, 5, tmp, 0, tmp.Length); ;
+                Array.Copy(content, 5, tmp, 0, tmp.Length);
                 return tmp;
             }
         }

@@ -5,6 +5,5 @@ namespace IsamModels.IsamBasics
     /// </summary>
     public class IVIEW2_Parent<Record> : IFileBase<Record> where Record : IVIEW2_Record, new()
     {
-        public IVIEW2_Parent() { }
     }
 }
